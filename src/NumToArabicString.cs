@@ -453,6 +453,9 @@ public sealed class NumToArabicString
     [STAThread]
     static void Main(string[] args)
     {
-
+        foreach (string arg in args)
+        {
+            Console.WriteLine(NtoS(arg));
+        }
     }
 }
