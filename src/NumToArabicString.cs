@@ -27,19 +27,19 @@ public sealed class NumToArabicString
                 i = Convert.ToInt16(InputString);
                 if (i >= 0)
                 {
-                    int Land, hnd, ashrt, dehad;
+                    int ones, hnd, ashrt, tens;
                     // Splits into decimal digits. For example, 4732 gives Elaf 4, H1000 732, hnd
-                    // 7, ashrt 32, dehad 3 and Land 2.
+                    // 7, ashrt 32, tens 3 and ones 2.
                     int Elaf = i / 1000;
                     int H1000 = i % 1000;
                     hnd = (H1000 / 100);
                     ashrt = (H1000 % 100);
-                    dehad = (ashrt / 10);
-                    Land = (ashrt % 10);
+                    tens = (ashrt / 10);
+                    ones = (ashrt % 10);
                     // A zero digit maps to the zero word. The checks below compare Adad with that
                     // word to tell whether the lower part is empty. Any change to it must stay in
                     // step across every switch and comparison.
-                    switch (Land)
+                    switch (ones)
                     {
                         case 1: //1
                             Adad = "واحد";
@@ -72,7 +72,7 @@ public sealed class NumToArabicString
                             Adad = "صفر";
                             break;
                     }
-                    switch (dehad)
+                    switch (tens)
                     {
                         case 1: //1
                             Ashrat = "عشرة";
@@ -108,20 +108,20 @@ public sealed class NumToArabicString
 
                     // Tens are joined to ones here. For 11 to 19 the words are concatenated
                     // directly. For 21 to 99 the ones word comes first, then " و ", then the tens
-                    // word. A round ten replaces the ones zero word. When dehad is 0, Adad keeps
+                    // word. A round ten replaces the ones zero word. When tens is 0, Adad keeps
                     // the ones word, or the zero word for 0.
-                    if (dehad != 0)
+                    if (tens != 0)
                     {
-                        if (dehad == 1 && Land != 0)
+                        if (tens == 1 && ones != 0)
                         {
                             Adad = Adad + Ashrat; //11:19
                         }
-                        else if (Land != 0 && dehad != 0)
+                        else if (ones != 0 && tens != 0)
                         {
                             //21:99
                             Adad = Adad + " و " + Ashrat;
                         }
-                        else if (dehad != 0)
+                        else if (tens != 0)
                         {
                             //20 ,30
                             Adad = Ashrat;
@@ -172,7 +172,7 @@ public sealed class NumToArabicString
                     }
                     // For a round hundred such as 700, Adad still holds the zero word, so the
                     // hundreds word stands alone.
-                    if (hnd != 0 && dehad == 0 && Land == 0)
+                    if (hnd != 0 && tens == 0 && ones == 0)
                     {
                         Adad = Meah;
                     }
@@ -220,7 +220,7 @@ public sealed class NumToArabicString
                     {
                         Adad = Elf + " و " + Adad;
                     }
-                    if (Elaf != 0 && hnd == 0 && dehad == 0 && Land == 0)
+                    if (Elaf != 0 && hnd == 0 && tens == 0 && ones == 0)
                     {
                         Adad = Elf;
                     }
@@ -257,16 +257,16 @@ public sealed class NumToArabicString
                 // negatives.
                 if (number >= 0)
                 {
-                    int Land, hnd, ashrt, dehad;
+                    int ones, hnd, ashrt, tens;
                     // The same worked split as the text overload applies. For example, 9999 gives
-                    // Elaf 9, hnd 9, dehad 9 and Land 9.
+                    // Elaf 9, hnd 9, tens 9 and ones 9.
                     int Elaf = number / 1000;
                     int H1000 = number % 1000;
                     hnd = (H1000 / 100);
                     ashrt = (H1000 % 100);
-                    dehad = (ashrt / 10);
-                    Land = (ashrt % 10);
-                    switch (Land)
+                    tens = (ashrt / 10);
+                    ones = (ashrt % 10);
+                    switch (ones)
                     {
                         case 1: //1
                             Adad = "واحد";
@@ -299,7 +299,7 @@ public sealed class NumToArabicString
                             Adad = "صفر";
                             break;
                     }
-                    switch (dehad)
+                    switch (tens)
                     {
                         case 1: //1
                             Ashrat = "عشرة";
@@ -333,18 +333,18 @@ public sealed class NumToArabicString
                             break;
                     }
 
-                    if (dehad != 0)
+                    if (tens != 0)
                     {
-                        if (dehad == 1 && Land != 0)
+                        if (tens == 1 && ones != 0)
                         {
                             Adad = Adad + Ashrat; //11:19
                         }
-                        else if (Land != 0 && dehad != 0)
+                        else if (ones != 0 && tens != 0)
                         {
                             //21:99
                             Adad = Adad + " و " + Ashrat;
                         }
-                        else if (dehad != 0)
+                        else if (tens != 0)
                         {
                             //20 ,30
                             Adad = Ashrat;
@@ -391,7 +391,7 @@ public sealed class NumToArabicString
                     {
                         Adad = Meah + " و " + Adad;
                     }
-                    if (hnd != 0 && dehad == 0 && Land == 0)
+                    if (hnd != 0 && tens == 0 && ones == 0)
                     {
                         Adad = Meah;
                     }
@@ -437,7 +437,7 @@ public sealed class NumToArabicString
                     {
                         Adad = Elf + " و " + Adad;
                     }
-                    if (Elaf != 0 && hnd == 0 && dehad == 0 && Land == 0)
+                    if (Elaf != 0 && hnd == 0 && tens == 0 && ones == 0)
                     {
                         Adad = Elf;
                     }
