@@ -9,7 +9,7 @@ public sealed class NumToArabicString
     /// </summary>
     public static string NtoS(string InputString)
     {
-        string NoConverted = "";
+        string Converted = "";
         if (InputString.Length > 0)
         {
             if (InputString.Length <= 4)
@@ -229,10 +229,10 @@ public sealed class NumToArabicString
 
                 // For input 0 the result is the zero word, not empty text. For a negative parsed
                 // value Adad is still "", so empty text is returned.
-                NoConverted = Adad;
+                Converted = Adad;
             }
         }
-        return NoConverted;
+        return Converted;
     }
 
 
@@ -242,7 +242,7 @@ public sealed class NumToArabicString
     /// </summary>
     public static string NtoS(short number)
     {
-        string NoConverted = "";
+        string Converted = "";
         if (number >= 0)
         {
             if (number <= 9999)
@@ -444,10 +444,10 @@ public sealed class NumToArabicString
 
                 }
 
-                NoConverted = Adad;
+                Converted = Adad;
             }
         }
-        return NoConverted;
+        return Converted;
     }
 
     [STAThread]
